@@ -1,0 +1,7 @@
+namespace Obsalin
+{
+    public class ZooplaCoUkUser
+    {
+        public ZooplaCoUkUserData data { get; set; }
+    }
+}
