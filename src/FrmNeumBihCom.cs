@@ -4,14 +4,168 @@ namespace Obsalin
 {
   using Mapster;
   using Microsoft.Web.WebView2.Core;
+  using Newtonsoft.Json;
+  using Shared;
   using System;
+  using System.Collections.Generic;
+  using System.IO;
   using System.Linq;
+  using System.Threading.Tasks;
   using System.Windows.Forms;
 
   using Sunny.UI;
 
   public partial class FrmNeumBihCom : FrmWithCallBack
   {
+    private int waitingLeft;
+
+    public AppSession Session { get; set; }
+
+    public FrmNeumBihCom(Account account, dynamic frmMenu)
+    {
+      InitializeComponent();
+      Session = new AppSession(account.Code, account.Name, new AppSettings());
+      Result.Datas = Session.Results;
+      BtnProses.Text = BaseConfig<CT>.Current.Start;
+      InitBrowser();
+    }
+    private async void InitBrowser()
+    {
+      await Browser.EnsureCoreWebView2Async();
+      InitFilterUrls();
+    }
+    public async Task Start()
+    {
+      if (Session.IsProcessing) return;
+      InitFilterUrls();
+      if (Session.LastProcess == ffba50a7f0ba4751d1e6f32cb5d3e397() && Session.Targets.Count > 0)
+      {
+        StartGetDetail();
+        return;
+      }
+      var portal = Environment.GetEnvironmentVariable("PORTAL_URL") ?? "https://www.zoopla.co.uk";
+      Session.Category = Category.Text;
+      Session.TargetLimit = (int)LimitResults.Value;
+      Session.IsProcessing = true;
+      BtnProses.Text = BaseConfig<CT>.Current.Stop;
+      while (Session.IsProcessing && Session.Targets.Count < Session.TargetLimit)
+      {
+        var page = await LoadPage($"{portal}/{Session.Category}/{Session.Page}");
+        var listings = page == null ? null : JsonConvert.DeserializeObject<List<ZooplaCoUkModel>>(page);
+        if (listings == null || listings.Count == 0)
+        {
+          Session.Page = 1;
+          break;
+        }
+        foreach (var listing in listings.Where(l => !Session.ListIds.Contains(l.listing_id.ToString())).Take(Session.TargetLimit - Session.Targets.Count))
+        {
+          var id = listing.listing_id.ToString();
+          Session.ListIds.Add(id);
+          Session.Targets.Add(new LeadTarget { Id = id, Url = $"{portal}/details/{id}", Address = listing.address_line_1, Price = listing.price });
+        }
+        if (Session.Targets.Count < Session.TargetLimit)
+        {
+          Session.Page++;
+          await Wait(Session.Cfg.IntervalNextPageMin, Session.Cfg.IntervalNextPageMax);
+        }
+      }
+      if (!Session.IsProcessing)
+      {
+        OnProcessStopped();
+        return;
+      }
+      Session.LastProcess = ffba50a7f0ba4751d1e6f32cb5d3e397();
+      StartGetDetail();
+    }
+    private async void GetDetail()
+    {
+      Progres.Maximum = Session.Targets.Count;
+      Progres.Value = 0;
+      foreach (var target in Session.Targets.ToList())
+      {
+        if (!Session.IsProcessing) break;
+        var page = await LoadPage(target.Url);
+        if (page == null)
+        {
+          Session.Logs.Add(new Log { Time = DateTime.Now, Message = $"{target.Url} failed" });
+          App.Debug($"{target.Url} failed", "GetDetail");
+        }
+        else
+        {
+          var user = JsonConvert.DeserializeObject<ZooplaCoUkUser>(page).data;
+          var lead = target.Adapt<Lead>();
+          lead.Name = user.name;
+          lead.Phone = user.phone;
+          var index = Session.Results.FindIndex(r => r.Id == lead.Id);
+          if (Session.Cfg.IsSaveOnlyHasPhone && string.IsNullOrEmpty(lead.Phone))
+          {
+            Session.JmlIgnored++;
+          }
+          else if (index >= 0)
+          {
+            Session.Results[index] = lead;
+            Session.JmlUpdate++;
+          }
+          else
+          {
+            Session.Results.Add(lead);
+            Session.JmlInsert++;
+          }
+          Result.Datas = Session.Results;
+        }
+        Session.Targets.Remove(target);
+        IncrementProgress();
+        await Wait(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax);
+      }
+      OnProcessStopped();
+    }
+    private async Task<string> LoadPage(string url)
+    {
+      var done = new TaskCompletionSource<bool>();
+      EventHandler<CoreWebView2NavigationCompletedEventArgs> completed = (s, e) => done.TrySetResult(e.IsSuccess);
+      Browser.CoreWebView2.NavigationCompleted += completed;
+      Browser.CoreWebView2.Navigate(url);
+      var isSuccess = await done.Task;
+      Browser.CoreWebView2.NavigationCompleted -= completed;
+      return isSuccess ? JsonConvert.DeserializeObject<string>(await Browser.CoreWebView2.ExecuteScriptAsync("document.body.innerText")) : null;
+    }
+    private async Task Wait(int min, int max)
+    {
+      waitingLeft = new Random().Next(min, max + 1);
+      if (waitingLeft <= 0) return;
+      Waiting.Text = $"{waitingLeft} {BaseConfig<CT>.Current.Seconds}";
+      Waiting.Visible = true;
+      TimerWaiting.Start();
+      while (TimerWaiting.Enabled) await Task.Delay(100);
+    }
+    private void TimerWaiting_Tick(object sender, EventArgs e)
+    {
+      if (--waitingLeft <= 0) StopWaiting();
+      else Waiting.Text = $"{waitingLeft} {BaseConfig<CT>.Current.Seconds}";
+    }
+    private void BtnProses_Click(object sender, EventArgs e)
+    {
+      if (Session.IsProcessing)
+      {
+        Session.IsProcessing = false;
+        StopWaiting();
+      }
+      else Start();
+    }
+    private void BtnOtherOptions_Click(object sender, EventArgs e)
+    {
+      using (var frm = new FrmNeumBihComSetting(Session)) frm.ShowDialog();
+    }
+    private void SaveSession(bool isAuto)
+    {
+      File.WriteAllText(Path.Combine(Path.GetDirectoryName(GetType().Assembly.Location), Session.Code + ".json"), JsonConvert.SerializeObject(Session));
+    }
+    public void ResetCount()
+    {
+      Session.JmlInsert = 0;
+      Session.JmlUpdate = 0;
+      Session.JmlIgnored = 0;
+    }
     private void StartGetDetail()
     {
       this.BtnContinue.Visible = false;
@@ -79,6 +233,7 @@ namespace Obsalin
     {
       this.Progres.Value += 1;
     }
+    public static string ffba50a7f0ba4751d1e6f32cb5d3e397() => "n0c4e1f7a2b93d58e6f0a1b7c94d2e3f";
     public static string nbced3b48cbenf31n4ba0e153a4426n8() => "e20deef4039f3f2860fa75ccba4da069";
     public static string d5208c3c142fdacdb16cb5fe991acb19() => "d5c384446087a6706fee2190029d0e7d";
     public static string na1f1ed413b68dacffd278a74c0fnbne() => "ed0ac5477b2cf1739c86b1125b900203";

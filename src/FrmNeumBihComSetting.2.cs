@@ -1,4 +1,3 @@
-using Obsalin.Shared;
 using Sunny.UI;
 
 namespace Obsalin

@@ -1,4 +1,3 @@
-using Obsalin.Properties;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;

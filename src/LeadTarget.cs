@@ -1,0 +1,10 @@
+namespace Obsalin
+{
+    public class LeadTarget
+    {
+        public string Id { get; set; }
+        public string Url { get; set; }
+        public string Address { get; set; }
+        public long? Price { get; set; }
+    }
+}

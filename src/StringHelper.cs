@@ -1,0 +1,23 @@
+using System;
+
+namespace Obsalin
+{
+    public static class StringHelper
+    {
+        /// <summary>The text between the first start and the next end, "" when either is missing.</summary>
+        public static string GetBetween(string text, string start, string end)
+        {
+            var from = text.IndexOf(start, StringComparison.Ordinal);
+            if (from < 0) return "";
+            from += start.Length;
+            var to = text.IndexOf(end, from, StringComparison.Ordinal);
+            return to < 0 ? "" : text.Substring(from, to - from);
+        }
+
+        /// <summary>net48 has no string.Split(string, StringSplitOptions).</summary>
+        public static string[] Split(this string text, string separator, StringSplitOptions options)
+        {
+            return text.Split(new[] { separator }, options);
+        }
+    }
+}
