@@ -122,7 +122,7 @@ public class PluginTests : IDisposable
         plugin.Start();
         Pump(() => Session.JmlInsert > 0);
         ((Button)Find("BtnProses")).PerformClick();
-        Pump(() => !Session.IsProcessing);
+        Pump(() => Find("BtnProses").Text == "Start");
         Assert.Equal(2, Session.Targets.Count);
         Session.Cfg.IntervalDetailMin = Session.Cfg.IntervalDetailMax = 0;
         Listings(1, 2, 3, 4);
