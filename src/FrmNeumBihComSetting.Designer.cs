@@ -46,6 +46,11 @@ namespace Obsalin
             this.FilterPhoneInitial.TextChanged += new System.EventHandler(this.FilterPhoneInitial_TextChanged);
             this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
             this.BtnReset.Click += new System.EventHandler(this.BtnReset_Click);
+            this.FilterUrls.TextChanged += new System.EventHandler(this.FilterUrls_TextChanged);
+            foreach (var interval in new[] { this.IntervalListMin, this.IntervalListMax, this.IntervalNextPageMin, this.IntervalNextPageMax, this.IntervalDetailMin, this.IntervalDetailMax })
+            {
+                interval.TextChanged += new System.EventHandler(this.Interval_TextChanged);
+            }
             this.ClientSize = new System.Drawing.Size(560, 440);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmNeumBihComSetting";

@@ -92,6 +92,22 @@ namespace Obsalin
             Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
         }
 
+        private void FilterUrls_TextChanged(object sender, EventArgs e)
+        {
+            Session.Cfg.FilterUrls = FilterUrls.Text;
+        }
+
+        private void Interval_TextChanged(object sender, EventArgs e)
+        {
+            int seconds;
+            if (int.TryParse(IntervalListMin.Text, out seconds)) Session.Cfg.IntervalListMin = seconds;
+            if (int.TryParse(IntervalListMax.Text, out seconds)) Session.Cfg.IntervalListMax = seconds;
+            if (int.TryParse(IntervalNextPageMin.Text, out seconds)) Session.Cfg.IntervalNextPageMin = seconds;
+            if (int.TryParse(IntervalNextPageMax.Text, out seconds)) Session.Cfg.IntervalNextPageMax = seconds;
+            if (int.TryParse(IntervalDetailMin.Text, out seconds)) Session.Cfg.IntervalDetailMin = seconds;
+            if (int.TryParse(IntervalDetailMax.Text, out seconds)) Session.Cfg.IntervalDetailMax = seconds;
+        }
+
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
             if (SdhInit) SetFilterPhoneInitial();

@@ -1,8 +1,12 @@
+using Newtonsoft.Json;
 using Obsalin;
 using Shared;
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -46,6 +50,21 @@ public class PluginTests : IDisposable
     }
 
     private Control Find(string name) => plugin.FrmPlugin.Controls.Find(name, true)[0];
+
+    /// <summary>Opens Options from the working form, lets act use the dialog, then closes it.</summary>
+    private void WithOptions(Action<Func<string, Control>> act)
+    {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            timer.Stop();
+            var dialog = Application.OpenForms.OfType<FrmNeumBihComSetting>().Single();
+            act(name => dialog.Controls.Find(name, true)[0]);
+            dialog.Close();
+        };
+        timer.Start();
+        ((Button)Find("BtnOtherOptions")).PerformClick();
+    }
 
     private static void Pump(Func<bool> done)
     {
@@ -129,5 +148,51 @@ public class PluginTests : IDisposable
         Run();
         Assert.Equal(new[] { "1", "3" }, Session.Results.Select(l => l.Id));
         Assert.Empty(Session.Targets);
+    }
+
+    [Fact]
+    public void OptionsShowTheCfgAndThePreview()
+    {
+        using (var rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = Module1.SERT("王德偉", 1366190815) }))
+        {
+            Session.Cfg.Password = Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes("secret"), true));
+        }
+        Session.Cfg.Username = "lee";
+        Session.Cfg.PhoneFormat = "00000 000000";
+        Session.Cfg.IntervalNextPageMax = 9;
+        Session.Cfg.FilterUrls = "*/ads/*";
+        string[] shown = null;
+        WithOptions(control => shown = new[] { "Username", "Password", "PhoneFormat", "IntervalNextPageMax", "FilterUrls", "FilterPhoneInitialInfo" }.Select(name => control(name).Text).ToArray());
+        var preview = Module1.SERT("￳￳", 1632402454) + Module1.SERT("켧켩", 359845641) + BaseConfig<CT>.Current.PhoneInitial;
+        Assert.Equal(new[] { "lee", "secret", "00000 000000", "9", "*/ads/*", preview }, shown);
+        Assert.True(Session.Cfg.IsSaveOnlyHasPhone);
+    }
+
+    [Fact]
+    public void OptionsResetPutsTheDefaultsBack()
+    {
+        Session.Cfg.PhoneFormat = "00000 000000";
+        Session.Cfg.FilterUrls = "*/ads/*";
+        WithOptions(control => ((Button)control("BtnReset")).PerformClick());
+        Assert.Equal(JsonConvert.SerializeObject(new AppSettings()), JsonConvert.SerializeObject(Session.Cfg));
+    }
+
+    [Fact]
+    public void OptionsEditsReachTheNextRun()
+    {
+        Session.Cfg.IntervalDetailMin = Session.Cfg.IntervalDetailMax = 5;
+        WithOptions(control =>
+        {
+            control("FilterUrls").Text = "*/details/1";
+            control("IntervalDetailMin").Text = "0";
+            control("IntervalDetailMax").Text = "0";
+            control("IntervalListMax").Text = "x";
+        });
+        Assert.Equal(new[] { 0, 0, 5 }, new[] { Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax, Session.Cfg.IntervalListMax });
+        var watch = Stopwatch.StartNew();
+        Run();
+        Assert.True(watch.Elapsed < TimeSpan.FromSeconds(4));
+        Assert.Equal(new[] { "3" }, Session.Results.Select(l => l.Id));
+        Assert.Single(Session.Logs);
     }
 }
