@@ -36,8 +36,6 @@ namespace Microsoft.Web.WebView2.Core
 
     public class CoreWebView2WebResourceResponse
     {
-        public int StatusCode { get; internal set; }
-        public string ReasonPhrase { get; internal set; }
     }
 
     public class CoreWebView2WebResourceRequestedEventArgs : EventArgs
@@ -49,7 +47,7 @@ namespace Microsoft.Web.WebView2.Core
     {
         public CoreWebView2WebResourceResponse CreateWebResourceResponse(Stream content, int statusCode, string reasonPhrase, string headers)
         {
-            return new CoreWebView2WebResourceResponse { StatusCode = statusCode, ReasonPhrase = reasonPhrase };
+            return new CoreWebView2WebResourceResponse();
         }
     }
 
