@@ -226,7 +226,7 @@ namespace Obsalin
       this.timerSaveSetting.Enabled = false;
       this.timerSaveToDb.Enabled = false;
 
-      this.Session.LastUpdate = DateTime.Now;
+      this.Session.LastUpdate = DateTime.UtcNow;
       this.SaveSession(false);
     }
     private void IncrementProgress()

@@ -146,7 +146,7 @@ namespace Obsalin
             LblOptions.Text = zh.Options;
             IsSaveOnlyHasPhone.Text = zh.IsSaveOnlyHasPhone;
             LblInterval.Text = zh.Interval;
-            LblIntervalList.Text = zh.GetDetail;
+            LblIntervalList.Text = zh.GetList;
             LblIntervalNextPage.Text = zh.NextPage;
             LblIntervalDetail.Text = zh.GetDetail;
             LblSecond1.Text = zh.Seconds;
