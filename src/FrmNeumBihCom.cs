@@ -197,8 +197,7 @@ namespace Obsalin
     {
       if (!string.IsNullOrEmpty(Session.Cfg.FilterUrls))
       {
-        string[] urls;
-        urls = Session.Cfg.FilterUrls.Split(eb759e3c1cc80a74a82709291a285c86() + n5b98194f56e9c5c15b47499b87b9n5b() + nd635fb6baae302nb1e622c5n6n26809() + nd7cf92842e78b4fneb6717d6n14010a() + a6e64a113fdae85e6f6acb540c996b79() + a89f5e7ddca9f4ac1d087dcc78ebf67d() + a401ccd054fc46afcdc0c26228b65298() + f35aad6864d75afb46ef3f27c76c163b() + f406f1586e6876e816e4b8bd8ba3989c() + w09f3c01dddwf5d86w7c12b3ee978cww(), StringSplitOptions.None);
+        var urls = Session.Cfg.FilterUrls.Split(eb759e3c1cc80a74a82709291a285c86() + n5b98194f56e9c5c15b47499b87b9n5b() + nd635fb6baae302nb1e622c5n6n26809() + nd7cf92842e78b4fneb6717d6n14010a() + a6e64a113fdae85e6f6acb540c996b79() + a89f5e7ddca9f4ac1d087dcc78ebf67d() + a401ccd054fc46afcdc0c26228b65298() + f35aad6864d75afb46ef3f27c76c163b() + f406f1586e6876e816e4b8bd8ba3989c() + w09f3c01dddwf5d86w7c12b3ee978cww(), StringSplitOptions.None);
         Browser.InitFilterUrl(urls, CoreWebView2WebResourceContext.All);
       }
     }
