@@ -136,24 +136,24 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            var zh = BaseConfig<CT>.Current;
-            Text = zh.Options;
-            TabOptions.Text = zh.Options;
-            TabFilters.Text = zh.Filters;
-            LblLogin.Text = zh.Login;
-            LblUsername.Text = zh.Username;
-            LblPassword.Text = zh.Password;
-            LblOptions.Text = zh.Options;
-            IsSaveOnlyHasPhone.Text = zh.IsSaveOnlyHasPhone;
-            LblInterval.Text = zh.Interval;
-            LblIntervalList.Text = zh.GetList;
-            LblIntervalNextPage.Text = zh.NextPage;
-            LblIntervalDetail.Text = zh.GetDetail;
-            LblSecond1.Text = zh.Seconds;
-            LblSecond2.Text = zh.Seconds;
-            LblSecond3.Text = zh.Seconds;
-            LblFilterUrls.Text = zh.FilterBlockedUrls;
-            BtnReset.Text = zh.ResetDefault;
+            var texts = BaseConfig<CT>.Current;
+            Text = texts.Options;
+            TabOptions.Text = texts.Options;
+            TabFilters.Text = texts.Filters;
+            LblLogin.Text = texts.Login;
+            LblUsername.Text = texts.Username;
+            LblPassword.Text = texts.Password;
+            LblOptions.Text = texts.Options;
+            IsSaveOnlyHasPhone.Text = texts.IsSaveOnlyHasPhone;
+            LblInterval.Text = texts.Interval;
+            LblIntervalList.Text = texts.GetList;
+            LblIntervalNextPage.Text = texts.NextPage;
+            LblIntervalDetail.Text = texts.GetDetail;
+            LblSecond1.Text = texts.Seconds;
+            LblSecond2.Text = texts.Seconds;
+            LblSecond3.Text = texts.Seconds;
+            LblFilterUrls.Text = texts.FilterBlockedUrls;
+            BtnReset.Text = texts.ResetDefault;
         }
 
         public void SetFilterPhoneInitial()
