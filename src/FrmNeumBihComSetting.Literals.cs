@@ -4,30 +4,16 @@ namespace Obsalin
 {
     public partial class FrmNeumBihComSetting : UIEditForm
     {
-        /// <summary>
-        /// Each method here is static and returns one fixed 32-character literal, so it can be read
-        /// without opening the dialog. The value is the same on every call and is never null or
-        /// empty.
-        /// </summary>
         public static string wb9387844bw38316a2eb1b6c41a93e62()
         {
             return "w10ad8ca1f4ffd5c7e7b459dddwe31d5";
         }
 
-        /// <summary>
-        /// Callers are linked to these values only by method name, and no method checks or changes
-        /// its literal. Changing a returned string changes the value for every caller that reads
-        /// it, and nothing in this class would report the difference.
-        /// </summary>
         public static string c5cdff8f1902d84a6f5011b34cdffe6b()
         {
             return "aaaed0f6afffeb219cbf63bd6b85319e";
         }
 
-        /// <summary>
-        /// Renaming or removing a method breaks every caller at compile time, since the value is
-        /// only reachable through its name.
-        /// </summary>
         public static string wcbe2886255cawf9dad18bf0bw5e3134()
         {
             return "c79d942dab11f373feafc00c10260095";
@@ -78,10 +64,6 @@ namespace Obsalin
             return "w3d2838fc0425bw7cf2ff02fwd50wc1b";
         }
 
-        /// <summary>
-        /// The literals are compared by nothing here: two methods could return the same text
-        /// without any error.
-        /// </summary>
         public static string c75d0936c51a10d4726695f119d9abd8()
         {
             return "c40398d40000d8ff553ba3a4387de880";
@@ -139,8 +121,6 @@ namespace Obsalin
 
         public static string acdba4d635e73b5756a023ed896b06c1()
         {
-            // Keep the return type string and the method parameterless, as the other methods are,
-            // so callers can treat them alike.
             return "w9c9006226c5cdc1856d2182e262b616";
         }
     }
